@@ -17,6 +17,8 @@ public partial class Sample6 : TextGenerator
     }
     #region properties
 
+    private Project _currentProject;
+
     [Category("Context"),
     Description("The Domain to use for this sample.")]
     public Project CurrentProject
