@@ -2,8 +2,10 @@
 #:property ImplicitUsings=disable
 #:property Nullable=disable
 #:property PublishAot=false
-// Plays the TaHoGen host: builds a project's schema, then runs Sample6 and Sample7 on it.
+// Plays the TaHoGen host: builds a project's schema, then has the engine run Sample6 and Sample7 on it.
 using System;
+using Midafen.Net.NorneLor.Engine.Implementation;
+using Midafen.Net.NorneLor.Model.Templates;
 using Midafen.Net.DataObjects;
 using Midafen.Net.NorneLor.Model;
 using Samples;
@@ -17,5 +19,6 @@ PropertyBag bag = new PropertyBag();
 bag["CurrentProject"] = project;
 bag["SourceTable"] = customers;
 
-new Sample6( bag ).Generate( Console.Out );
-new Sample7( bag ).Generate( Console.Out );
+Generator generator = new Generator();
+generator.Generation += ( sender, args ) => Console.WriteLine( "[{0}; Success {1}; StatusDone {2}]", args.Message, args.Success, args.StatusDone );
+generator.Generate( new AbstractTemplate[] { new GeneratorTemplate( typeof( Sample6 ), bag ), new GeneratorTemplate( typeof( Sample7 ), bag ) }, new OutputContext( Console.Out ) );
