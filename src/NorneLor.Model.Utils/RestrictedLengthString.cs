@@ -129,7 +129,7 @@ namespace NorneLor.Model.Utils
         char ch = stringToCheck[idx];
         // Rejects U+0000 to U+001F and the two code units above U+FFFD. Each UTF-16 code unit is
         // checked on its own, so surrogate pairs pass.
-        if (ch < ' ' || ch > ((char)0xFFFD))
+        if (ch < ' ' || ch > '\uFFFD')
         {
           throw new ArgumentOutOfRangeException("Value: " + ch);
         }
