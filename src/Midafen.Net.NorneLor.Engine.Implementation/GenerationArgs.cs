@@ -9,7 +9,7 @@ namespace Midafen.Net.NorneLor.Engine.Implementation
 	public class GenerationArgs : EventArgs
 	{
 		/// <summary>
-		/// A reference to an template.
+		/// A reference to a template.
 		/// </summary>
 		private AbstractTemplate template;
 		/// <summary>
@@ -21,13 +21,13 @@ namespace Midafen.Net.NorneLor.Engine.Implementation
 		/// </summary>
 		private string message;
 		/// <summary>
-		/// Stace of the generation.
+		/// State of the generation.
 		/// </summary>
 		private bool success;
 		private bool statusDone;
 
 		/// <summary>
-		/// Inicialize the arguments.
+		/// Initialize the arguments.
 		/// </summary>
 		/// <param name="template">Current Template</param>
 		/// <param name="output">Output Context</param>
